@@ -42,8 +42,5 @@ public class Plugin : IOnLoad
        await _WTTCommon.CustomLocaleService.CreateCustomLocales(assembly);
        
        _logger.LogInformation("Loaded your Plinking Dreams");
-        
-        // Awaited calls above already finished; this adds nothing.
-        await Task.CompletedTask;
     }
 }
