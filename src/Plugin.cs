@@ -10,7 +10,7 @@ namespace Spt22lr;
 /// Scoped injectable implementing IOnLoad, so the server runs OnLoad during startup; TypePriority
 /// sets its place in the load order relative to other injectables.
 /// </summary>
-[Injectable(InjectionType.Scoped, null, int.MaxValue, TypePriority = 400002)]
+[Injectable(TypePriority = 400002)]
 public class Plugin : IOnLoad
 {
     private readonly WTTServerCommonLib.WTTServerCommonLib _WTTCommon;

@@ -8,7 +8,7 @@ namespace SPTarkov.DI.Annotations
 
     public class Injectable : Attribute
     {
-        public Injectable(InjectionType type, Type typeOverride, int priority)
+        public Injectable(InjectionType type = InjectionType.Scoped, Type typeOverride = null, int priority = int.MaxValue)
         {
         }
 
